@@ -218,6 +218,10 @@ namespace XamDataGridSelectActiveRow
 		public SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression ConstructFilterForUCDtTotPostCdStraatCdTaalCd()
 		{
 			SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression filter = new SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression();
+			filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DerdeBeheerderStraatFields.DtTot, this.Fields[(int)DerdeBeheerderStraatFieldIndex.DtTot].CurrentValue));
+			filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DerdeBeheerderStraatFields.PostCd, this.Fields[(int)DerdeBeheerderStraatFieldIndex.PostCd].CurrentValue));
+			filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DerdeBeheerderStraatFields.StraatCd, this.Fields[(int)DerdeBeheerderStraatFieldIndex.StraatCd].CurrentValue));
+			filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DerdeBeheerderStraatFields.TaalCd, this.Fields[(int)DerdeBeheerderStraatFieldIndex.TaalCd].CurrentValue));
 			return filter;
 		}
 		#endregion
