@@ -7,9 +7,10 @@ namespace XamDataGridSelectActiveRow
 		/// <returns>A list with IEntityRelation object for each relation the entity referenced by this factory (DerdeBeheerderStraatEntity) has</returns>
 		public virtual System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation> GetAllRelations()
 		{
-			// The list is new and empty on each call, so adding to it does not change what later
+			// The list is new on each call, so adding to it does not change what later
 			// calls return.
 			System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation> toReturn = new System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation>();
+			toReturn.Add(this.DerdeBeheerderAdresEntityUsingStraatId);
 			return toReturn;
 		}
 

@@ -104,6 +104,7 @@ namespace XamDataGridSelectActiveRow.Tests
 			SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = DerdeBeheerderStraatEntity.Relations.DerdeBeheerderAdresEntityUsingStraatId;
 			Assert.Equal(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, relation.TypeOfRelation);
 			Assert.True(relation.StartEntityIsPkSide);
+			Assert.True(Assert.Single(DerdeBeheerderStraatEntity.Relations.GetAllRelations()).StartEntityIsPkSide);
 			Assert.Empty(DerdeBeheerderStraatEntity.CustomProperties);
 			Assert.Equal(System.Enum.GetNames(typeof(DerdeBeheerderStraatFieldIndex)), DerdeBeheerderStraatEntity.FieldsCustomProperties.Keys);
 		}
