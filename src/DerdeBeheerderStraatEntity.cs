@@ -473,7 +473,7 @@ namespace XamDataGridSelectActiveRow
 		[System.ComponentModel.Browsable(false)]
 		protected override int LLBLGenProEntityTypeValue 
 		{
-			get { return 1; }
+			get { return (int)EntityType.DerdeBeheerderStraatEntity; }
 		}
 		#endregion
 
