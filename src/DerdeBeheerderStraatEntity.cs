@@ -100,8 +100,7 @@ namespace XamDataGridSelectActiveRow
 		/// </summary>
 		internal static SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection GetRelationsForField(string fieldName)
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
-			return toReturn;
+			return new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 		}
 
 		/// <summary>
@@ -149,8 +148,7 @@ namespace XamDataGridSelectActiveRow
 		protected override System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2> GetDependingRelatedEntities()
 		{
 			// No entity depends on this one, so recursive save treats it as a standalone node.
-			System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2> toReturn = new System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2>();
-			return toReturn;
+			return new System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2>();
 		}
 
 		/// <summary>
@@ -162,8 +160,7 @@ namespace XamDataGridSelectActiveRow
 		{
 			// This entity references nothing through an FK, so it never forces another entity to
 			// be saved first.
-			System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2> toReturn = new System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2>();
-			return toReturn;
+			return new System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2>();
 		}
 
 		/// <summary>
@@ -174,8 +171,7 @@ namespace XamDataGridSelectActiveRow
 		protected override System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2> GetMemberEntityCollections()
 		{
 			// No member collections exist, so nothing is cascaded when this entity is saved.
-			System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2> toReturn = new System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2>();
-			return toReturn;
+			return new System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2>();
 		}
 
 		/// <summary>Initializes the class with empty data, as if it is a new Entity.</summary>
@@ -265,9 +261,8 @@ namespace XamDataGridSelectActiveRow
 		/// <returns>True if there are members to save within the transaction, false otherwise</returns>
 		protected override bool HasPopulatedMemberEntityCollections()
 		{
-			bool toReturn = false;
-			// Always false on this level, so the result is whatever the base class reports.
-			return toReturn || base.HasPopulatedMemberEntityCollections();
+			// Nothing to persist on this level, so the result is whatever the base class reports.
+			return base.HasPopulatedMemberEntityCollections();
 		}
 
 		/// <summary>Creates the member entity collections to store in the queue specified, which are all the entity collections referenced by this entity. This is done so they exist before these are used
@@ -285,8 +280,7 @@ namespace XamDataGridSelectActiveRow
 		protected override System.Collections.Generic.Dictionary<string, object> GetRelatedData()
 		{
 			// An empty dictionary means no related data is exposed by name.
-			System.Collections.Generic.Dictionary<string, object> toReturn = new System.Collections.Generic.Dictionary<string, object>();
-			return toReturn;
+			return new System.Collections.Generic.Dictionary<string, object>();
 		}
 
 		/// <summary>
@@ -328,29 +322,18 @@ namespace XamDataGridSelectActiveRow
 			// for each of the ten fields.
 			_customProperties = new System.Collections.Generic.Dictionary<string, string>();
 			_fieldsCustomProperties = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>>();
-			System.Collections.Generic.Dictionary<string, string> fieldHashtable;
-			fieldHashtable = new System.Collections.Generic.Dictionary<string, string>();
 			// Each key must match a field name. Dictionary.Add throws on a duplicate, which would
 			// fail the type initializer and make the whole class unusable.
-			_fieldsCustomProperties.Add("DtTot", fieldHashtable);
-			fieldHashtable = new System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DtWijz", fieldHashtable);
-			fieldHashtable = new System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("HistInd", fieldHashtable);
-			fieldHashtable = new System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("Id", fieldHashtable);
-			fieldHashtable = new System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("OldId", fieldHashtable);
-			fieldHashtable = new System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("PostCd", fieldHashtable);
-			fieldHashtable = new System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("Straat", fieldHashtable);
-			fieldHashtable = new System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("StraatCd", fieldHashtable);
-			fieldHashtable = new System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("TaalCd", fieldHashtable);
-			fieldHashtable = new System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("UsidWijz", fieldHashtable);
+			_fieldsCustomProperties.Add("DtTot", new System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("DtWijz", new System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("HistInd", new System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("Id", new System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("OldId", new System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("PostCd", new System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("Straat", new System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("StraatCd", new System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("TaalCd", new System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("UsidWijz", new System.Collections.Generic.Dictionary<string, string>());
 		}
 		#region Custom Methods
 		partial void PerformDependencyInjection();

@@ -42,8 +42,7 @@ public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation DerdeBeheerderAd
 			{
 				// The relation is built anew on every read, so changes made to one returned
 				// relation never leak into another.
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, @"", true);
-				return relation;
+				return new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, @"", true);
 			}
 		}
 
