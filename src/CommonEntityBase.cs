@@ -57,14 +57,14 @@ namespace XamDataGridSelectActiveRow
 			// Creation happens only on the first call while the field is null. Later calls return
 			// the existing collection unchanged and ignore navigatorName, the flags and any newer
 			// ActiveContext.
-			if((destination==null))
+			if(destination==null)
 			{
 				destination = new EntityCollection<T>(SD.LLBLGen.Pro.ORMSupportClasses.EntityFactoryCache2.GetEntityFactory(typeof(TFactory)));
 				// An M:N collection never gets containing-entity info, so setContainingEntityInfo
 				// has no effect when forMN is true.
 				if(forMN)
 				{
-					((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollectionCore)destination).IsForMN = true;
+					destination.IsForMN = true;
 				}
 				else
 				{

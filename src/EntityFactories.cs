@@ -55,7 +55,7 @@ namespace XamDataGridSelectActiveRow
 		{
 			// For an entity outside a hierarchy the provider can return null. The fallback to this
 			// factory means a factory is always returned.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory2 toReturn = (SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory2)InheritanceInfoProviderSingleton.GetInstance().GetEntityFactory(ForEntityName, fieldValues, entityFieldStartIndexesPerEntity);
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory2 toReturn = InheritanceInfoProviderSingleton.GetInstance().GetEntityFactory(ForEntityName, fieldValues, entityFieldStartIndexesPerEntity);
 			if(toReturn == null)
 			{
 				toReturn = this;

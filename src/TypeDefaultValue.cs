@@ -65,7 +65,7 @@ namespace XamDataGridSelectActiveRow
 					defaultValue = (Int16)0;
 					break;
 				case TypeCode.Int32:
-					defaultValue = (Int32)0;
+					defaultValue = 0;
 					break;
 				case TypeCode.Int64:
 					defaultValue = (Int64)0;
