@@ -35,8 +35,8 @@ namespace XamDataGridSelectActiveRow
 		#region Class Property Declarations
 
 		/// <summary>Returns a new IEntityRelation object, with the DerdeBeheerderStraatEntity as the PK side and the DerdeBeheerderAdresEntity as the FK side</summary>
-/// <returns>A fully initialized IEntityRelation object</returns>
-public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation DerdeBeheerderAdresEntityUsingStraatId
+		/// <returns>A fully initialized IEntityRelation object</returns>
+		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation DerdeBeheerderAdresEntityUsingStraatId
 		{
 			get
 			{
